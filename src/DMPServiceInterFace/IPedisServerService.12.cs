@@ -7,10 +7,6 @@ namespace DataCommunications.DMPServiceInterFace {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IPedisServerBinding", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TsjyCsInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TtycbzInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSjzInfo))]

@@ -16,13 +16,13 @@ namespace DataCommunications.DMPServiceInterFace
         {
             // When agx is null the reply is discarded without notice, including any Error the call
             // produced.
-            if ((this.agx != null))
+            if ((this.RT_GetRealTimeDataByTimeRangeCompleted != null))
             {
                 // InvokeAsync always passes an InvokeCompletedEventArgs to its callback. Its
                 // Results array has the same layout the blocking form reads: the return value
                 // first, then the ref and out values.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agx(this, new RT_GetRealTimeDataByTimeRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RT_GetRealTimeDataByTimeRangeCompleted(this, new RT_GetRealTimeDataByTimeRangeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -99,9 +99,9 @@ namespace DataCommunications.DMPServiceInterFace
         /// When agy is null the result is discarded, and so is any Error.
         /// </summary>
         private void OnSaveRefresh_UserDataOperationCompleted(object arg) {
-            if ((this.agy != null)) {
+            if ((this.SaveRefresh_UserDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agy(this, new SaveRefresh_UserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SaveRefresh_UserDataCompleted(this, new SaveRefresh_UserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnSave_CustomTreeDataOperationCompleted(object arg) {
-            if ((this.agz != null)) {
+            if ((this.Save_CustomTreeDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.agz(this, new Save_CustomTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Save_CustomTreeDataCompleted(this, new Save_CustomTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace DataCommunications.DMPServiceInterFace
         /// When aha is null the completion is discarded.
         /// </summary>
         private void OnSave_UserDataOperationCompleted(object arg) {
-            if ((this.aha != null)) {
+            if ((this.Save_UserDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aha(this, new Save_UserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Save_UserDataCompleted(this, new Save_UserDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +241,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnSJYIDToDataSetOperationCompleted(object arg) {
-            if ((this.ahb != null)) {
+            if ((this.SJYIDToDataSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahb(this, new SJYIDToDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SJYIDToDataSetCompleted(this, new SJYIDToDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -284,9 +284,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnSqlCommandRunOperationCompleted(object arg) {
-            if ((this.ahc != null)) {
+            if ((this.SqlCommandRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahc(this, new SqlCommandRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SqlCommandRunCompleted(this, new SqlCommandRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -322,9 +322,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void Onsys_getOnePageDataWebOperationCompleted(object arg) {
-            if ((this.ahd != null)) {
+            if ((this.sys_getOnePageDataWebCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahd(this, new sys_getOnePageDataWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.sys_getOnePageDataWebCompleted(this, new sys_getOnePageDataWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnSys_WriteLogOperationCompleted(object arg) {
-            if ((this.ahe != null)) {
+            if ((this.Sys_WriteLogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahe(this, new Sys_WriteLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Sys_WriteLogCompleted(this, new Sys_WriteLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -413,9 +413,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnTransferClientFileOperationCompleted(object arg) {
-            if ((this.ahf != null)) {
+            if ((this.TransferClientFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahf(this, new TransferClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TransferClientFileCompleted(this, new TransferClientFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnUpdateLoginUser_PermanenceOperationCompleted(object arg) {
-            if ((this.ahg != null)) {
+            if ((this.UpdateLoginUser_PermanenceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahg(this, new UpdateLoginUser_PermanenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateLoginUser_PermanenceCompleted(this, new UpdateLoginUser_PermanenceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -486,9 +486,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnUpdateUserPasswordOperationCompleted(object arg) {
-            if ((this.ahh != null)) {
+            if ((this.UpdateUserPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahh(this, new UpdateUserPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateUserPasswordCompleted(this, new UpdateUserPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace DataCommunications.DMPServiceInterFace
         }
         
         private void OnUpLoadServerFileOperationCompleted(object arg) {
-            if ((this.ahi != null)) {
+            if ((this.UpLoadServerFileCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ahi(this, new UpLoadServerFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpLoadServerFileCompleted(this, new UpLoadServerFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,10 +6,6 @@ namespace DataCommunications.DMPServiceInterFace {
     using System.ComponentModel;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IPedisServerBinding", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSjzInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Server_GJX_INFO))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Server_GZML_Info))]

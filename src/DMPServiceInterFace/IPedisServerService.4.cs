@@ -1,10 +1,6 @@
 namespace DataCommunications.DMPServiceInterFace {
     [System.Xml.Serialization.SoapInclude(typeof(TtycbzInfo))]
     [System.Xml.Serialization.SoapInclude(typeof(XGGNINFO))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IPedisServerBinding", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSjzInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Server_GJX_INFO))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Server_GZML_Info))]

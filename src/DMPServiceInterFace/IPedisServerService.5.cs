@@ -11,13 +11,13 @@ namespace DataCommunications.DMPServiceInterFace {
         /// started with no handler attached ends silently and its results are dropped.
         /// </summary>
         private void OnBin_GetFileListOperationCompleted(object arg) {
-            if ((this.abz != null)) {
+            if ((this.Bin_GetFileListCompleted != null)) {
                 // InvokeAsync always hands back an InvokeCompletedEventArgs here, so this cast
                 // holds for every callback registered through the matching Async method.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged, so the
                 // receiver must check Error and Cancelled before it reads any result.
-                this.abz(this, new Bin_GetFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetFileListCompleted(this, new Bin_GetFileListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +75,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// is null.
         /// </summary>
         private void OnBin_GetOneGNIDXGGNDataOperationCompleted(object arg) {
-            if ((this.aca != null)) {
+            if ((this.Bin_GetOneGNIDXGGNDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aca(this, new Bin_GetOneGNIDXGGNDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetOneGNIDXGGNDataCompleted(this, new Bin_GetOneGNIDXGGNDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// The result is dropped when acb is null.
         /// </summary>
         private void OnBin_GetOnePage_XGGNDataOperationCompleted(object arg) {
-            if ((this.acb != null)) {
+            if ((this.Bin_GetOnePage_XGGNDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acb(this, new Bin_GetOnePage_XGGNDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetOnePage_XGGNDataCompleted(this, new Bin_GetOnePage_XGGNDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +169,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acc is null.
         /// </summary>
         private void OnBin_getPageDataWebOperationCompleted(object arg) {
-            if ((this.acc != null)) {
+            if ((this.Bin_getPageDataWebCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acc(this, new Bin_getPageDataWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_getPageDataWebCompleted(this, new Bin_getPageDataWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -222,9 +222,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acd is null.
         /// </summary>
         private void OnBin_GetSegyImageOperationCompleted(object arg) {
-            if ((this.acd != null)) {
+            if ((this.Bin_GetSegyImageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acd(this, new Bin_GetSegyImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetSegyImageCompleted(this, new Bin_GetSegyImageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when ace is null.
         /// </summary>
         private void OnBin_GetsegyNumOperationCompleted(object arg) {
-            if ((this.ace != null)) {
+            if ((this.Bin_GetsegyNumCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ace(this, new Bin_GetsegyNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetsegyNumCompleted(this, new Bin_GetsegyNumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acf is null.
         /// </summary>
         private void OnBin_GetTempLateFilePathOperationCompleted(object arg) {
-            if ((this.acf != null)) {
+            if ((this.Bin_GetTempLateFilePathCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acf(this, new Bin_GetTempLateFilePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetTempLateFilePathCompleted(this, new Bin_GetTempLateFilePathCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,9 +339,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acg is null.
         /// </summary>
         private void OnBin_GetTYZMOperationCompleted(object arg) {
-            if ((this.acg != null)) {
+            if ((this.Bin_GetTYZMCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acg(this, new Bin_GetTYZMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetTYZMCompleted(this, new Bin_GetTYZMCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -375,9 +375,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when ach is null.
         /// </summary>
         private void OnBin_GetWSMsgOperationCompleted(object arg) {
-            if ((this.ach != null)) {
+            if ((this.Bin_GetWSMsgCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ach(this, new Bin_GetWSMsgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_GetWSMsgCompleted(this, new Bin_GetWSMsgCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +418,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when aci is null.
         /// </summary>
         private void OnBin_Get_Config_InfoOperationCompleted(object arg) {
-            if ((this.aci != null)) {
+            if ((this.Bin_Get_Config_InfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aci(this, new Bin_Get_Config_InfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_Get_Config_InfoCompleted(this, new Bin_Get_Config_InfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acj is null.
         /// </summary>
         private void OnBin_Get_DBTypeOperationCompleted(object arg) {
-            if ((this.acj != null)) {
+            if ((this.Bin_Get_DBTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acj(this, new Bin_Get_DBTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_Get_DBTypeCompleted(this, new Bin_Get_DBTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when ack is null.
         /// </summary>
         private void OnBin_Get_JTQX_AllTrackDataOperationCompleted(object arg) {
-            if ((this.ack != null)) {
+            if ((this.Bin_Get_JTQX_AllTrackDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ack(this, new Bin_Get_JTQX_AllTrackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_Get_JTQX_AllTrackDataCompleted(this, new Bin_Get_JTQX_AllTrackDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,9 +546,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acl is null.
         /// </summary>
         private void OnBin_Get_JTQX_AssociateMenuStrOperationCompleted(object arg) {
-            if ((this.acl != null)) {
+            if ((this.Bin_Get_JTQX_AssociateMenuStrCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acl(this, new Bin_Get_JTQX_AssociateMenuStrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_Get_JTQX_AssociateMenuStrCompleted(this, new Bin_Get_JTQX_AssociateMenuStrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -586,9 +586,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acm is null.
         /// </summary>
         private void OnBin_Get_JTQX_PicDataItemsOperationCompleted(object arg) {
-            if ((this.acm != null)) {
+            if ((this.Bin_Get_JTQX_PicDataItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acm(this, new Bin_Get_JTQX_PicDataItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_Get_JTQX_PicDataItemsCompleted(this, new Bin_Get_JTQX_PicDataItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -623,9 +623,9 @@ namespace DataCommunications.DMPServiceInterFace {
         /// Nothing is raised when acn is null.
         /// </summary>
         private void OnBin_Get_JTQX_SelDataItemsOperationCompleted(object arg) {
-            if ((this.acn != null)) {
+            if ((this.Bin_Get_JTQX_SelDataItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.acn(this, new Bin_Get_JTQX_SelDataItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.Bin_Get_JTQX_SelDataItemsCompleted(this, new Bin_Get_JTQX_SelDataItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -6,10 +6,6 @@ namespace DataCommunications.DMPServiceInterFace {
     using System.Xml.Serialization;
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IPedisServerBinding", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TtycbzInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(XGGNINFO))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSjzInfo))]

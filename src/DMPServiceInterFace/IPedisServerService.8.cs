@@ -3,10 +3,6 @@ namespace DataCommunications.DMPServiceInterFace {
 
 
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IPedisServerBinding", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Server_GZML_Info))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Server_GJX_INFO))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(XGGNINFO))]

@@ -5,9 +5,6 @@ using System.Web.Services;
 using System.ComponentModel;
 
 namespace DataCommunications.DMPServiceInterFace {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TtycbzInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(XGGNINFO))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TSjzInfo))]
@@ -25,7 +22,6 @@ namespace DataCommunications.DMPServiceInterFace {
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(SelectorValueInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(TsjyCsInfo))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(SinglePageInfo))]
-    [System.Web.Services.WebServiceBindingAttribute(Name = "IPedisServerBinding", Namespace = "http://tempuri.org/")]
     public partial class IPedisServerService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:DMPServer-IPedisServer#Bin_SJYIDToDataSet", RequestNamespace = "urn:DMPServer-IPedisServer", ResponseNamespace = "urn:DMPServer-IPedisServer")]
         [return: System.Xml.Serialization.SoapElementAttribute("Result")]

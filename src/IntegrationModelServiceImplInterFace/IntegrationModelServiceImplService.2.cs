@@ -13,6 +13,265 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="IntegrationModelServiceImplSoapBinding", Namespace="http://webservice.ixdeno.com")]
     public partial class IntegrationModelServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        private System.Threading.SendOrPostCallback BatchRunByCompressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addAlertTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback addIntegrationResourceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback batchRunOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback cancelPermissionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback clientAppLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback createUserProcessOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback delectBetweenDateUserOpertionglogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback deleteSystemResourceDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback downLoadServerFileOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAlertTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAlertTaskInSystemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getAllAlertTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getComponentFrameModelOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getIntegrationPermissionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getIntegrationResorceAndSystemByResIDsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getIntegrationResourceDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getIntegrationSettingOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getIntegrationSystemsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getOnlineUserInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getPermissionListOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getResCountByDateUserAndResOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getServerFileSizeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSysServiceResOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSystemAndUserResAndTemplateVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSystemResourceDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSystemResourceDataCompressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSystemResourceTreeDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSystemResourceVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSystemResourcesOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getSystemTreeDataPermissionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getTimeOutIntervalOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserCustomConfigTreeOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserCustomConfigTreeCompressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserResourceFileVesionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserResourceTreeDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserTemplateFileVersionOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserTemplateTreeInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback getUserTemplateTreeInfoCompressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback grantIntegrationPermissionsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback insertUnifyResourceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback isOnlineUserOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback logOffAllOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback logOffAppOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback logOffWindowOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback modifyAlertTaskOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback modifyAlertTaskStateOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback permissionExistsOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback queryBetweenDateResourceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback queryBetweenDateUserOpertionLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback queryBetweenDateUserOpertionglogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback queryBetweenDateUsersOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback querySpecifiedUserOpertionglogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateLoginUserPermanenceOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateSystemResourceDataOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateSystemResourceDataCompressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateUserCustomConfigTreeinfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateUserCustomConfigTreeinfoCompressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateUserTemplateTreeInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback updateUserTemplateTreeInfoCompressOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback writeOperationLogOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback xjuuacheckedUserLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback xjuuaclientAppLoginOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback xjuuadeleteUserProcessOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback xjuuagetOnlineUserInfoOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback xjuuagetTimeOutIntervalOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback xjuualogOffOperationCompleted;
+        
+        private System.Threading.SendOrPostCallback xjuuaupdateLoginUserPermanenceOperationCompleted;
+        
+        /// <remarks/>
+        public event addIntegrationResourceCompletedEventHandler addIntegrationResourceCompleted;
+        
+        /// <remarks/>
+        public event cancelPermissionCompletedEventHandler cancelPermissionCompleted;
+        
+        /// <remarks/>
+        public event clientAppLoginCompletedEventHandler clientAppLoginCompleted;
+        
+        /// <remarks/>
+        public event createUserProcessCompletedEventHandler createUserProcessCompleted;
+        
+        /// <remarks/>
+        public event deleteSystemResourceDataCompletedEventHandler deleteSystemResourceDataCompleted;
+        
+        /// <remarks/>
+        public event downLoadServerFileCompletedEventHandler downLoadServerFileCompleted;
+        
+        /// <remarks/>
+        public event getIntegrationPermissionCompletedEventHandler getIntegrationPermissionCompleted;
+        
+        /// <remarks/>
+        public event getIntegrationResorceAndSystemByResIDsCompletedEventHandler getIntegrationResorceAndSystemByResIDsCompleted;
+        
+        /// <remarks/>
+        public event getIntegrationResourceDataCompletedEventHandler getIntegrationResourceDataCompleted;
+        
+        /// <remarks/>
+        public event getIntegrationSettingCompletedEventHandler getIntegrationSettingCompleted;
+        
+        /// <remarks/>
+        public event getIntegrationSystemsCompletedEventHandler getIntegrationSystemsCompleted;
+        
+        /// <remarks/>
+        public event getPermissionListCompletedEventHandler getPermissionListCompleted;
+        
+        /// <remarks/>
+        public event getServerFileSizeCompletedEventHandler getServerFileSizeCompleted;
+        
+        /// <remarks/>
+        public event getSystemAndUserResAndTemplateVersionCompletedEventHandler getSystemAndUserResAndTemplateVersionCompleted;
+        
+        /// <remarks/>
+        public event getSystemResourceDataCompletedEventHandler getSystemResourceDataCompleted;
+        
+        /// <remarks/>
+        public event getSystemResourceDataCompressCompletedEventHandler getSystemResourceDataCompressCompleted;
+        
+        /// <remarks/>
+        public event getSystemResourceVersionCompletedEventHandler getSystemResourceVersionCompleted;
+        
+        /// <remarks/>
+        public event getTimeOutIntervalCompletedEventHandler getTimeOutIntervalCompleted;
+        
+        /// <remarks/>
+        public event getUserCustomConfigTreeCompletedEventHandler getUserCustomConfigTreeCompleted;
+        
+        /// <remarks/>
+        public event getUserCustomConfigTreeCompressCompletedEventHandler getUserCustomConfigTreeCompressCompleted;
+        
+        /// <remarks/>
+        public event getUserResourceFileVesionCompletedEventHandler getUserResourceFileVesionCompleted;
+        
+        /// <remarks/>
+        public event getUserTemplateFileVersionCompletedEventHandler getUserTemplateFileVersionCompleted;
+        
+        /// <remarks/>
+        public event getUserTemplateTreeInfoCompletedEventHandler getUserTemplateTreeInfoCompleted;
+        
+        /// <remarks/>
+        public event getUserTemplateTreeInfoCompressCompletedEventHandler getUserTemplateTreeInfoCompressCompleted;
+        
+        /// <remarks/>
+        public event grantIntegrationPermissionsCompletedEventHandler grantIntegrationPermissionsCompleted;
+        
+        /// <remarks/>
+        public event insertUnifyResourceCompletedEventHandler insertUnifyResourceCompleted;
+        
+        /// <remarks/>
+        public event isOnlineUserCompletedEventHandler isOnlineUserCompleted;
+        
+        /// <remarks/>
+        public event permissionExistsCompletedEventHandler permissionExistsCompleted;
+        
+        /// <remarks/>
+        public event updateSystemResourceDataCompletedEventHandler updateSystemResourceDataCompleted;
+        
+        /// <remarks/>
+        public event updateSystemResourceDataCompressCompletedEventHandler updateSystemResourceDataCompressCompleted;
+        
+        /// <remarks/>
+        public event updateUserCustomConfigTreeinfoCompletedEventHandler updateUserCustomConfigTreeinfoCompleted;
+        
+        /// <remarks/>
+        public event updateUserCustomConfigTreeinfoCompressCompletedEventHandler updateUserCustomConfigTreeinfoCompressCompleted;
+        
+        /// <remarks/>
+        public event updateUserTemplateTreeInfoCompletedEventHandler updateUserTemplateTreeInfoCompleted;
+        
+        /// <remarks/>
+        public event updateUserTemplateTreeInfoCompressCompletedEventHandler updateUserTemplateTreeInfoCompressCompleted;
+        
+        /// <remarks/>
+        public event xjuuacheckedUserLoginCompletedEventHandler xjuuacheckedUserLoginCompleted;
+        
+        /// <remarks/>
+        public event xjuuaclientAppLoginCompletedEventHandler xjuuaclientAppLoginCompleted;
+        
+        /// <remarks/>
+        public event xjuuadeleteUserProcessCompletedEventHandler xjuuadeleteUserProcessCompleted;
+        
+        /// <remarks/>
+        public event xjuuagetOnlineUserInfoCompletedEventHandler xjuuagetOnlineUserInfoCompleted;
+        
+        /// <remarks/>
+        public event xjuuagetTimeOutIntervalCompletedEventHandler xjuuagetTimeOutIntervalCompleted;
+        
+        /// <remarks/>
+        public event xjuualogOffCompletedEventHandler xjuualogOffCompleted;
+        
+        /// <remarks/>
+        public event xjuuaupdateLoginUserPermanenceCompletedEventHandler xjuuaupdateLoginUserPermanenceCompleted;
+        
         private void OngetIntegrationSystemsOperationCompleted(object arg) {
             if ((this.getIntegrationSystemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

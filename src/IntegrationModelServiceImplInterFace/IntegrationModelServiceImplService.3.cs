@@ -13,11 +13,11 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// dropped.
         /// </summary>
         private void OngetIntegrationSettingOperationCompleted(object arg) {
-            if ((this.zf != null)) {
+            if ((this.getIntegrationSettingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState pass through unchanged, so a server
                 // fault arrives here in Error rather than as a thrown exception.
-                this.zf(this, new getIntegrationSettingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIntegrationSettingCompleted(this, new getIntegrationSettingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -68,9 +68,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Same dispatch pattern as above. Nothing is reported when zg is null.
         /// </summary>
         private void OnaddIntegrationResourceOperationCompleted(object arg) {
-            if ((this.zg != null)) {
+            if ((this.addIntegrationResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zg(this, new addIntegrationResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.addIntegrationResourceCompleted(this, new addIntegrationResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zh is null.
         /// </summary>
         private void OngetIntegrationResourceDataOperationCompleted(object arg) {
-            if ((this.zh != null)) {
+            if ((this.getIntegrationResourceDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zh(this, new getIntegrationResourceDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIntegrationResourceDataCompleted(this, new getIntegrationResourceDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -158,9 +158,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zi is null.
         /// </summary>
         private void OninsertUnifyResourceOperationCompleted(object arg) {
-            if ((this.zi != null)) {
+            if ((this.insertUnifyResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zi(this, new insertUnifyResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.insertUnifyResourceCompleted(this, new insertUnifyResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -192,9 +192,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zj is null.
         /// </summary>
         private void OngetIntegrationResorceAndSystemByResIDsOperationCompleted(object arg) {
-            if ((this.zj != null)) {
+            if ((this.getIntegrationResorceAndSystemByResIDsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zj(this, new getIntegrationResorceAndSystemByResIDsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIntegrationResorceAndSystemByResIDsCompleted(this, new getIntegrationResorceAndSystemByResIDsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -234,9 +234,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zk is null.
         /// </summary>
         private void OngetPermissionListOperationCompleted(object arg) {
-            if ((this.zk != null)) {
+            if ((this.getPermissionListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zk(this, new getPermissionListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getPermissionListCompleted(this, new getPermissionListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zl is null.
         /// </summary>
         private void OnpermissionExistsOperationCompleted(object arg) {
-            if ((this.zl != null)) {
+            if ((this.permissionExistsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zl(this, new permissionExistsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.permissionExistsCompleted(this, new permissionExistsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zm is null.
         /// </summary>
         private void OncancelPermissionOperationCompleted(object arg) {
-            if ((this.zm != null)) {
+            if ((this.cancelPermissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zm(this, new cancelPermissionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.cancelPermissionCompleted(this, new cancelPermissionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zn is null.
         /// </summary>
         private void OngrantIntegrationPermissionsOperationCompleted(object arg) {
-            if ((this.zn != null)) {
+            if ((this.grantIntegrationPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zn(this, new grantIntegrationPermissionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.grantIntegrationPermissionsCompleted(this, new grantIntegrationPermissionsCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -360,9 +360,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zo is null.
         /// </summary>
         private void OngetIntegrationPermissionOperationCompleted(object arg) {
-            if ((this.zo != null)) {
+            if ((this.getIntegrationPermissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zo(this, new getIntegrationPermissionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getIntegrationPermissionCompleted(this, new getIntegrationPermissionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -399,9 +399,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zp is null.
         /// </summary>
         private void OnxjuuaclientAppLoginOperationCompleted(object arg) {
-            if ((this.zp != null)) {
+            if ((this.xjuuaclientAppLoginCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zp(this, new xjuuaclientAppLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.xjuuaclientAppLoginCompleted(this, new xjuuaclientAppLoginCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -430,9 +430,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zq is null.
         /// </summary>
         private void OnxjuuagetTimeOutIntervalOperationCompleted(object arg) {
-            if ((this.zq != null)) {
+            if ((this.xjuuagetTimeOutIntervalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zq(this, new xjuuagetTimeOutIntervalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.xjuuagetTimeOutIntervalCompleted(this, new xjuuagetTimeOutIntervalCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -464,9 +464,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zr is null.
         /// </summary>
         private void OnxjuuaupdateLoginUserPermanenceOperationCompleted(object arg) {
-            if ((this.zr != null)) {
+            if ((this.xjuuaupdateLoginUserPermanenceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zr(this, new xjuuaupdateLoginUserPermanenceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.xjuuaupdateLoginUserPermanenceCompleted(this, new xjuuaupdateLoginUserPermanenceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -501,9 +501,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing is reported when zs is null.
         /// </summary>
         private void OnxjuualogOffOperationCompleted(object arg) {
-            if ((this.zs != null)) {
+            if ((this.xjuualogOffCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zs(this, new xjuualogOffCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.xjuualogOffCompleted(this, new xjuualogOffCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

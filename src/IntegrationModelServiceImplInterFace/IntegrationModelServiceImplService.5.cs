@@ -50,13 +50,13 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         private void OngetUserResourceTreeDataOperationCompleted(object arg) {
             // If no handler is attached to aag, the result is dropped, and so is any error the
             // call raised. Attach the handler before starting the call.
-            if ((this.aag != null)) {
+            if ((this.getUserResourceTreeDataCompleted != null)) {
                 // The base class always posts an InvokeCompletedEventArgs here, so the cast holds
                 // for every arg this routine receives.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through unchanged. A handler must check
                 // Error and Cancelled before it reads the result, or reading it will throw.
-                this.aag(this, new getUserResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserResourceTreeDataCompleted(this, new getUserResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,10 +100,10 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// If aah is unset, the completion and any error are discarded.
         /// </summary>
         private void OngetSystemResourcesOperationCompleted(object arg) {
-            if ((this.aah != null)) {
+            if ((this.getSystemResourcesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Handlers get the raw outcome; check Error before reading the result.
-                this.aah(this, new getSystemResourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemResourcesCompleted(this, new getSystemResourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,9 +145,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OngetSystemTreeDataPermissionOperationCompleted(object arg) {
             // Without a handler in aai, the outcome of the call is lost.
-            if ((this.aai != null)) {
+            if ((this.getSystemTreeDataPermissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aai(this, new getSystemTreeDataPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemTreeDataPermissionCompleted(this, new getSystemTreeDataPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OngetComponentFrameModelOperationCompleted(object arg) {
             // Without a handler in aaj, the result is discarded.
-            if ((this.aaj != null)) {
+            if ((this.getComponentFrameModelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aaj(this, new getComponentFrameModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getComponentFrameModelCompleted(this, new getComponentFrameModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,9 +218,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OngetSysServiceResOperationCompleted(object arg) {
             // Without a handler in aak, the result is discarded.
-            if ((this.aak != null)) {
+            if ((this.getSysServiceResCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aak(this, new getSysServiceResCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSysServiceResCompleted(this, new getSysServiceResCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OnwriteOperationLogOperationCompleted(object arg) {
             // Without a handler in aal, a failed log write goes unnoticed.
-            if ((this.aal != null)) {
+            if ((this.writeOperationLogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aal(this, new writeOperationLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.writeOperationLogCompleted(this, new writeOperationLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OnquerySpecifiedUserOpertionglogOperationCompleted(object arg) {
             // Without a handler in aam, the query result is dropped.
-            if ((this.aam != null)) {
+            if ((this.querySpecifiedUserOpertionglogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aam(this, new querySpecifiedUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.querySpecifiedUserOpertionglogCompleted(this, new querySpecifiedUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,9 +358,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OnqueryBetweenDateUserOpertionglogOperationCompleted(object arg) {
             // Without a handler in aan, the query result is dropped.
-            if ((this.aan != null)) {
+            if ((this.queryBetweenDateUserOpertionglogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aan(this, new queryBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateUserOpertionglogCompleted(this, new queryBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -404,9 +404,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OnqueryBetweenDateUserOpertionLogOperationCompleted(object arg) {
             // Without a handler in aao, the query result is dropped.
-            if ((this.aao != null)) {
+            if ((this.queryBetweenDateUserOpertionLogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aao(this, new queryBetweenDateUserOpertionLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateUserOpertionLogCompleted(this, new queryBetweenDateUserOpertionLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         
         private void OndelectBetweenDateUserOpertionglogOperationCompleted(object arg) {
             // Without a handler in aap, both the outcome of the deletion and any error are lost.
-            if ((this.aap != null)) {
+            if ((this.delectBetweenDateUserOpertionglogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aap(this, new delectBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delectBetweenDateUserOpertionglogCompleted(this, new delectBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

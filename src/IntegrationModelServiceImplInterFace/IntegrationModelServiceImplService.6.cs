@@ -60,11 +60,11 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// no handler is attached at that moment, the result and any error are dropped silently.
         /// </summary>
         private void OnqueryBetweenDateUsersOperationCompleted(object arg) {
-            if ((this.aaq != null)) {
+            if ((this.queryBetweenDateUsersCompleted != null)) {
                 // An error or a cancellation does not come back as an exception here. It travels
                 // inside the event arguments instead.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aaq(this, new queryBetweenDateUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateUsersCompleted(this, new queryBetweenDateUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Without a handler, the outcome is lost.
         /// </summary>
         private void OnqueryBetweenDateResourceOperationCompleted(object arg) {
-            if ((this.aar != null)) {
+            if ((this.queryBetweenDateResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aar(this, new queryBetweenDateResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateResourceCompleted(this, new queryBetweenDateResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -170,9 +170,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// arguments, not as a thrown exception.
         /// </summary>
         private void OngetResCountByDateUserAndResOperationCompleted(object arg) {
-            if ((this.aas != null)) {
+            if ((this.getResCountByDateUserAndResCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aas(this, new getResCountByDateUserAndResCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResCountByDateUserAndResCompleted(this, new getResCountByDateUserAndResCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// The handler receives the batchRun result through its own event arguments type.
         /// </summary>
         private void OnbatchRunOperationCompleted(object arg) {
-            if ((this.aat != null)) {
+            if ((this.batchRunCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aat(this, new batchRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.batchRunCompleted(this, new batchRunCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// The handler receives the byte array through BatchRunByCompressCompletedEventArgs.
         /// </summary>
         private void OnBatchRunByCompressOperationCompleted(object arg) {
-            if ((this.aau != null)) {
+            if ((this.BatchRunByCompressCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aau(this, new BatchRunByCompressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.BatchRunByCompressCompleted(this, new BatchRunByCompressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -288,9 +288,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// The handler receives the string through getAllAlertTaskCompletedEventArgs.
         /// </summary>
         private void OngetAllAlertTaskOperationCompleted(object arg) {
-            if ((this.aav != null)) {
+            if ((this.getAllAlertTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aav(this, new getAllAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllAlertTaskCompleted(this, new getAllAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,9 +326,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// Nothing happens at completion unless a handler is attached.
         /// </summary>
         private void OngetAlertTaskOperationCompleted(object arg) {
-            if ((this.aaw != null)) {
+            if ((this.getAlertTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aaw(this, new getAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlertTaskCompleted(this, new getAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,9 +364,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// The handler receives the string through getAlertTaskInSystemsCompletedEventArgs.
         /// </summary>
         private void OngetAlertTaskInSystemsOperationCompleted(object arg) {
-            if ((this.aax != null)) {
+            if ((this.getAlertTaskInSystemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aax(this, new getAlertTaskInSystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAlertTaskInSystemsCompleted(this, new getAlertTaskInSystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -435,9 +435,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// The handler receives the result through addAlertTaskCompletedEventArgs.
         /// </summary>
         private void OnaddAlertTaskOperationCompleted(object arg) {
-            if ((this.aay != null)) {
+            if ((this.addAlertTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aay(this, new addAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addAlertTaskCompleted(this, new addAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// The handler receives the result through modifyAlertTaskCompletedEventArgs.
         /// </summary>
         private void OnmodifyAlertTaskOperationCompleted(object arg) {
-            if ((this.aaz != null)) {
+            if ((this.modifyAlertTaskCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aaz(this, new modifyAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyAlertTaskCompleted(this, new modifyAlertTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +543,9 @@ namespace DataCommunications.IntegrationModelServiceImplInterFace {
         /// The handler receives the result through modifyAlertTaskStateCompletedEventArgs.
         /// </summary>
         private void OnmodifyAlertTaskStateOperationCompleted(object arg) {
-            if ((this.aba != null)) {
+            if ((this.modifyAlertTaskStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aba(this, new modifyAlertTaskStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyAlertTaskStateCompleted(this, new modifyAlertTaskStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,10 +7,6 @@ using System.Xml.Serialization;
 #pragma warning disable 1591
 
 namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IModelServiceServiceSoapBinding", Namespace="http://webservice.ixdeno.com/")]
     public partial class IModelServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event saveAttributeFileCompletedEventHandler saveAttributeFileCompleted;
         public event getDataSourceIDsCompletedEventHandler getDataSourceIDsCompleted;

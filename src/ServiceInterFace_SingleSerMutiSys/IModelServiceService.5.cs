@@ -59,11 +59,11 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         private void OnfileServerInfoManipulateOperationCompleted(object arg) {
             // If no handler is attached when the reply arrives, the completion is dropped and the
             // result is lost.
-            if ((this.alh != null)) {
+            if ((this.fileServerInfoManipulateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, error, cancel flag and userState are passed unchanged into the
                 // operation-specific args type.
-                this.alh(this, new fileServerInfoManipulateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.fileServerInfoManipulateCompleted(this, new fileServerInfoManipulateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -96,9 +96,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetFunctionFrameOperationCompleted(object arg) {
-            if ((this.ali != null)) {
+            if ((this.getFunctionFrameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ali(this, new getFunctionFrameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getFunctionFrameCompleted(this, new getFunctionFrameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -131,9 +131,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OnsaveAppFunctionManageOperationCompleted(object arg) {
-            if ((this.alj != null)) {
+            if ((this.saveAppFunctionManageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alj(this, new saveAppFunctionManageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.saveAppFunctionManageCompleted(this, new saveAppFunctionManageCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -164,9 +164,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetResourceOperationCompleted(object arg) {
-            if ((this.alk != null)) {
+            if ((this.getResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alk(this, new getResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getResourceCompleted(this, new getResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -197,9 +197,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetCompoFrameModel_ComboOperationCompleted(object arg) {
-            if ((this.all != null)) {
+            if ((this.getCompoFrameModel_ComboCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.all(this, new getCompoFrameModel_ComboCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getCompoFrameModel_ComboCompleted(this, new getCompoFrameModel_ComboCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -242,9 +242,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetGroupResourceTreeDataOperationCompleted(object arg) {
-            if ((this.alm != null)) {
+            if ((this.getGroupResourceTreeDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alm(this, new getGroupResourceTreeDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGroupResourceTreeDataCompleted(this, new getGroupResourceTreeDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -271,9 +271,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
             this.InvokeAsync("loadNetworkMonitorInfo", new object[0], this.loadNetworkMonitorInfoOperationCompleted, userState);
         }
         private void OnloadNetworkMonitorInfoOperationCompleted(object arg) {
-            if ((this.aln != null)) {
+            if ((this.loadNetworkMonitorInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aln(this, new loadNetworkMonitorInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.loadNetworkMonitorInfoCompleted(this, new loadNetworkMonitorInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
             this.InvokeAsync(((string)(bz)), ((object[])(@as)), this.getComponentMethodMappingModelListOperationCompleted, userState);
         }
         private void OngetComponentMethodMappingModelListOperationCompleted(object arg) {
-            if ((this.alo != null)) {
+            if ((this.getComponentMethodMappingModelListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alo(this, new getComponentMethodMappingModelListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getComponentMethodMappingModelListCompleted(this, new getComponentMethodMappingModelListCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetGroupsByClassificationOperationCompleted(object arg) {
-            if ((this.alp != null)) {
+            if ((this.getGroupsByClassificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alp(this, new getGroupsByClassificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGroupsByClassificationCompleted(this, new getGroupsByClassificationCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -369,9 +369,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetDataObjectAttributionOperationCompleted(object arg) {
-            if ((this.alq != null)) {
+            if ((this.getDataObjectAttributionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alq(this, new getDataObjectAttributionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getDataObjectAttributionCompleted(this, new getDataObjectAttributionCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -402,9 +402,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OnsaveDataObjectOperationCompleted(object arg) {
-            if ((this.alr != null)) {
+            if ((this.saveDataObjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alr(this, new saveDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.saveDataObjectCompleted(this, new saveDataObjectCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -435,9 +435,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetGroupLstWithoutRelOperationCompleted(object arg) {
-            if ((this.als != null)) {
+            if ((this.getGroupLstWithoutRelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.als(this, new getGroupLstWithoutRelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGroupLstWithoutRelCompleted(this, new getGroupLstWithoutRelCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -475,9 +475,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OndelectBetweenDateUserOpertionglogOperationCompleted(object arg) {
-            if ((this.alt != null)) {
+            if ((this.delectBetweenDateUserOpertionglogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alt(this, new delectBetweenDateUserOpertionglogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.delectBetweenDateUserOpertionglogCompleted(this, new delectBetweenDateUserOpertionglogCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -508,9 +508,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OngetGroupOperationCompleted(object arg) {
-            if ((this.alu != null)) {
+            if ((this.getGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alu(this, new getGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.getGroupCompleted(this, new getGroupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -547,9 +547,9 @@ namespace DataCommunications.ServiceInterFace_SingleSerMutiSys {
         }
 
         private void OnqueryBetweenDateResourceOperationCompleted(object arg) {
-            if ((this.alv != null)) {
+            if ((this.queryBetweenDateResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.alv(this, new queryBetweenDateResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.queryBetweenDateResourceCompleted(this, new queryBetweenDateResourceCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
     }

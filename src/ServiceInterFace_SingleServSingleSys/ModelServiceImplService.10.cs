@@ -51,9 +51,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         private void OnsaveResourceVersionOperationCompleted(object arg) {
             // The event is raised only when a handler is attached; otherwise the completion is
             // discarded, and so is any error.
-            if ((this.um != null)) {
+            if ((this.saveResourceVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.um(this, new saveResourceVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveResourceVersionCompleted(this, new saveResourceVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,9 +82,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the un event and no other.
         /// </summary>
         private void OnaddResourceOperationCompleted(object arg) {
-            if ((this.un != null)) {
+            if ((this.addResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.un(this, new addResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addResourceCompleted(this, new addResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -113,9 +113,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the uo event.
         /// </summary>
         private void OngetResourceOperationCompleted(object arg) {
-            if ((this.uo != null)) {
+            if ((this.getResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uo(this, new getResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResourceCompleted(this, new getResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the up event.
         /// </summary>
         private void OnremoveResourceOperationCompleted(object arg) {
-            if ((this.up != null)) {
+            if ((this.removeResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.up(this, new removeResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeResourceCompleted(this, new removeResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the uq event.
         /// </summary>
         private void OnwriteOperationLogOperationCompleted(object arg) {
-            if ((this.uq != null)) {
+            if ((this.writeOperationLogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uq(this, new writeOperationLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.writeOperationLogCompleted(this, new writeOperationLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,9 +238,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the ur event.
         /// </summary>
         private void OnwriteLogOperationCompleted(object arg) {
-            if ((this.ur != null)) {
+            if ((this.writeLogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ur(this, new writeLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.writeLogCompleted(this, new writeLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the us event.
         /// </summary>
         private void OnquerySpecifiedUserOpertionglogOperationCompleted(object arg) {
-            if ((this.us != null)) {
+            if ((this.querySpecifiedUserOpertionglogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.us(this, new querySpecifiedUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.querySpecifiedUserOpertionglogCompleted(this, new querySpecifiedUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -311,9 +311,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the ut event.
         /// </summary>
         private void OnqueryBetweenDateUserOpertionglogOperationCompleted(object arg) {
-            if ((this.ut != null)) {
+            if ((this.queryBetweenDateUserOpertionglogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ut(this, new queryBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateUserOpertionglogCompleted(this, new queryBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -352,9 +352,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the uu event.
         /// </summary>
         private void OnqueryBetweenDateUserOpertionLogOperationCompleted(object arg) {
-            if ((this.uu != null)) {
+            if ((this.queryBetweenDateUserOpertionLogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uu(this, new queryBetweenDateUserOpertionLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateUserOpertionLogCompleted(this, new queryBetweenDateUserOpertionLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +393,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// result, including any error, is dropped silently.
         /// </summary>
         private void OndelectBetweenDateUserOpertionglogOperationCompleted(object arg) {
-            if ((this.uv != null)) {
+            if ((this.delectBetweenDateUserOpertionglogCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uv(this, new delectBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.delectBetweenDateUserOpertionglogCompleted(this, new delectBetweenDateUserOpertionglogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the uw event.
         /// </summary>
         private void OnqueryBetweenDateUsersOperationCompleted(object arg) {
-            if ((this.uw != null)) {
+            if ((this.queryBetweenDateUsersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uw(this, new queryBetweenDateUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateUsersCompleted(this, new queryBetweenDateUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,9 +465,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the ux event.
         /// </summary>
         private void OnqueryBetweenDateResourceOperationCompleted(object arg) {
-            if ((this.ux != null)) {
+            if ((this.queryBetweenDateResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ux(this, new queryBetweenDateResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryBetweenDateResourceCompleted(this, new queryBetweenDateResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -507,9 +507,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         /// This handler raises the uy event.
         /// </summary>
         private void OngetResCountByDateUserAndResOperationCompleted(object arg) {
-            if ((this.uy != null)) {
+            if ((this.getResCountByDateUserAndResCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uy(this, new getResCountByDateUserAndResCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResCountByDateUserAndResCompleted(this, new getResCountByDateUserAndResCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

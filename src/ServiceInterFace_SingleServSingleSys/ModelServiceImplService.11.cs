@@ -7,10 +7,6 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ModelServiceImplSoapBinding", Namespace="http://webservice.ixdeno.com")]
     public partial class ModelServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public void saveTopoAsync(string topoId, string xmlString, object userState) {

@@ -1,8 +1,4 @@
 namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
-    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.5420")]
-    [System.ComponentModel.DesignerCategory("code")]
-    [System.Diagnostics.DebuggerStepThrough()]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ModelServiceImplSoapBinding", Namespace="http://webservice.ixdeno.com")]
     public partial class ModelServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("getOnlineUserInfo", RequestNamespace="http://webservice.ixdeno.com", ResponseNamespace="http://webservice.ixdeno.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

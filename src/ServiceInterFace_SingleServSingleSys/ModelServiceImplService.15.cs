@@ -6,10 +6,6 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
     using System.Web.Services.Protocols;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ModelServiceImplSoapBinding", Namespace="http://webservice.oilcorp.example")]
     public partial class ModelServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("getAllOrganization", RequestNamespace="http://webservice.oilcorp.example", ResponseNamespace="http://webservice.oilcorp.example", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -445,6 +441,13 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
             }
             this.InvokeAsync("flushCaches", new object[] {
                         type}, this.flushCachesOperationCompleted, userState);
+        }
+       
+        private void OnflushCachesOperationCompleted(object arg) {
+            if ((this.flushCachesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.flushCachesCompleted(this, new flushCachesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

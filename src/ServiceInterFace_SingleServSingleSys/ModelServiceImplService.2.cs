@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SelvafenBasic;
 using System.Net.NetworkInformation;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
@@ -8,7 +7,6 @@ using System.Xml.Serialization;
 
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using ServiceError;
 namespace DataCommunications.ServiceInterFace_SingleServSingleSys
 {
     public partial class ModelServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol
@@ -228,5 +226,18 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         public event getDatabaseCompletedEventHandler getDatabaseCompleted;
 
         public event getDatabasesCompletedEventHandler getDatabasesCompleted;
+       
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

@@ -15,88 +15,88 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         public event updateUserResourceCompletedEventHandler updateUserResourceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yd += value;
+                this.updateUserResourceCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yd -= value;
+                this.updateUserResourceCompletedHandler -= value;
             }
         }
         
         public event getUserResourceCompletedEventHandler getUserResourceCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.ye += value;
+                this.getUserResourceCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.ye -= value;
+                this.getUserResourceCompletedHandler -= value;
             }
         }
         
         public event getUserResourceVersionCompletedEventHandler getUserResourceVersionCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yf += value;
+                this.getUserResourceVersionCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yf -= value;
+                this.getUserResourceVersionCompletedHandler -= value;
             }
         }
         
         public event getGroupingManageModelCompletedEventHandler getGroupingManageModelCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yg += value;
+                this.getGroupingManageModelCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yg -= value;
+                this.getGroupingManageModelCompletedHandler -= value;
             }
         }
         
         public event modifyGroupingManageModelCompletedEventHandler modifyGroupingManageModelCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yh += value;
+                this.modifyGroupingManageModelCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yh -= value;
+                this.modifyGroupingManageModelCompletedHandler -= value;
             }
         }
         
         public event getPagingManagementCompletedEventHandler getPagingManagementCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yi += value;
+                this.getPagingManagementCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yi -= value;
+                this.getPagingManagementCompletedHandler -= value;
             }
         }
         
         public event modifyPagingManagementCompletedEventHandler modifyPagingManagementCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yj += value;
+                this.modifyPagingManagementCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yj -= value;
+                this.modifyPagingManagementCompletedHandler -= value;
             }
         }
         
         public event saveImageBaseParamModelCompletedEventHandler saveImageBaseParamModelCompleted {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
-                this.yk += value;
+                this.saveImageBaseParamModelCompletedHandler += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this.yk -= value;
+                this.saveImageBaseParamModelCompletedHandler -= value;
             }
         }
         
@@ -140,9 +140,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         private void OngetSystemModelOperationCompleted(object arg) {
             // When this field is null, the outcome of the call, including any error, is discarded
             // and nothing is thrown.
-            if ((this.ps != null)) {
+            if ((this.getSystemModelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ps(this, new getSystemModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemModelCompleted(this, new getSystemModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -167,12 +167,12 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OnflushTreeDateCacheOperationCompleted(object arg) {
-            if ((this.pt != null)) {
+            if ((this.flushTreeDateCacheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation returns nothing, so the plain AsyncCompletedEventArgs carries only
                 // the error, cancellation flag and user state. Calling its
                 // RaiseExceptionIfNecessary rethrows a stored error.
-                this.pt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.flushTreeDateCacheCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,9 +199,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetSystemSettingOperationCompleted(object arg) {
-            if ((this.pu != null)) {
+            if ((this.getSystemSettingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pu(this, new getSystemSettingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemSettingCompleted(this, new getSystemSettingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +228,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OnsystemSettingModifyOperationCompleted(object arg) {
-            if ((this.pv != null)) {
+            if ((this.systemSettingModifyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pv(this, new systemSettingModifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.systemSettingModifyCompleted(this, new systemSettingModifyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -262,9 +262,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetSystemTreeDataOperationCompleted(object arg) {
-            if ((this.pw != null)) {
+            if ((this.getSystemTreeDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pw(this, new getSystemTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemTreeDataCompleted(this, new getSystemTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -293,9 +293,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetSystemTreeByTreeTypeOperationCompleted(object arg) {
-            if ((this.px != null)) {
+            if ((this.getSystemTreeByTreeTypeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.px(this, new getSystemTreeByTreeTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemTreeByTreeTypeCompleted(this, new getSystemTreeByTreeTypeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -328,9 +328,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetRightKeyResourceOperationCompleted(object arg) {
-            if ((this.py != null)) {
+            if ((this.getRightKeyResourceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.py(this, new getRightKeyResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRightKeyResourceCompleted(this, new getRightKeyResourceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,9 +359,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetCatalogTreeOperationCompleted(object arg) {
-            if ((this.pz != null)) {
+            if ((this.getCatalogTreeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pz(this, new getCatalogTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCatalogTreeCompleted(this, new getCatalogTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetSystemResourceTreeDataOperationCompleted(object arg) {
-            if ((this.qa != null)) {
+            if ((this.getSystemResourceTreeDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qa(this, new getSystemResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemResourceTreeDataCompleted(this, new getSystemResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -425,9 +425,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetUserResourceTreeDataOperationCompleted(object arg) {
-            if ((this.qb != null)) {
+            if ((this.getUserResourceTreeDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qb(this, new getUserResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserResourceTreeDataCompleted(this, new getUserResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetGroupResourceTreeDataOperationCompleted(object arg) {
-            if ((this.qc != null)) {
+            if ((this.getGroupResourceTreeDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qc(this, new getGroupResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupResourceTreeDataCompleted(this, new getGroupResourceTreeDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,9 +495,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetSystemTreeDataPermissionOperationCompleted(object arg) {
-            if ((this.qd != null)) {
+            if ((this.getSystemTreeDataPermissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qd(this, new getSystemTreeDataPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemTreeDataPermissionCompleted(this, new getSystemTreeDataPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys
         }
         
         private void OngetSystemResourcesOperationCompleted(object arg) {
-            if ((this.qe != null)) {
+            if ((this.getSystemResourcesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qe(this, new getSystemResourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemResourcesCompleted(this, new getSystemResourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

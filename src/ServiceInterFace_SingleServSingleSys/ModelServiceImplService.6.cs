@@ -504,5 +504,20 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
             // this overload are refused by the base class.
             this.modifyAppFunctionManageAsync(appFunctionManageStr, null);
         }
+       
+        public void modifyAppFunctionManageAsync(string appFunctionManageStr, object userState) {
+            if ((this.modifyAppFunctionManageOperationCompleted == null)) {
+                this.modifyAppFunctionManageOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmodifyAppFunctionManageOperationCompleted);
+            }
+            this.InvokeAsync("modifyAppFunctionManage", new object[] {
+                        appFunctionManageStr}, this.modifyAppFunctionManageOperationCompleted, userState);
+        }
+        
+        private void OnmodifyAppFunctionManageOperationCompleted(object arg) {
+            if ((this.modifyAppFunctionManageCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.modifyAppFunctionManageCompleted(this, new modifyAppFunctionManageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -569,5 +569,12 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
                         sjyid,
                         @params}, this.getDataObjectDataOperationCompleted, userState);
         }
+       
+        private void OngetDataObjectDataOperationCompleted(object arg) {
+            if ((this.getDataObjectDataCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getDataObjectDataCompleted(this, new getDataObjectDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -33,13 +33,13 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         private void OnauthenticateOperationCompleted(object arg) {
             // Nothing is raised when tw is null. A result that completes with no subscriber is
             // dropped, together with any error it carries.
-            if ((this.tw != null)) {
+            if ((this.authenticateCompleted != null)) {
                 // The protocol always hands this callback an InvokeCompletedEventArgs, so the cast
                 // does not need a type check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged, so the
                 // subscriber can tell which call finished by its userState.
-                this.tw(this, new authenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authenticateCompleted(this, new authenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         private void OngetPermissionOperationCompleted(object arg) {
             // Nothing is raised when tx is null, so a completed result, including an error, is
             // dropped.
-            if ((this.tx != null)) {
+            if ((this.getPermissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tx(this, new getPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPermissionCompleted(this, new getPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngetPermissionListOperationCompleted(object arg) {
             // Nothing is raised when ty is null, so the result and any error are lost.
-            if ((this.ty != null)) {
+            if ((this.getPermissionListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ty(this, new getPermissionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPermissionListCompleted(this, new getPermissionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OnpermissionExistsOperationCompleted(object arg) {
             // Nothing is raised when tz is null, so the completion is discarded.
-            if ((this.tz != null)) {
+            if ((this.permissionExistsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tz(this, new permissionExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.permissionExistsCompleted(this, new permissionExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -206,9 +206,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         private void OncancelPermissionOperationCompleted(object arg) {
             // Nothing is raised when ua is null, so the outcome of a cancellation, including a
             // failure, is not reported.
-            if ((this.ua != null)) {
+            if ((this.cancelPermissionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ua(this, new cancelPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelPermissionCompleted(this, new cancelPermissionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngrantPermissionsOperationCompleted(object arg) {
             // Nothing is raised when ub is null, so the grant result and any error are dropped.
-            if ((this.ub != null)) {
+            if ((this.grantPermissionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ub(this, new grantPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.grantPermissionsCompleted(this, new grantPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -287,9 +287,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngetUsersForPageOperationCompleted(object arg) {
             // Nothing is raised when uc is null, so the page result is dropped.
-            if ((this.uc != null)) {
+            if ((this.getUsersForPageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uc(this, new getUsersForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUsersForPageCompleted(this, new getUsersForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngetGroupsForPageOperationCompleted(object arg) {
             // Nothing is raised when ud is null, so the group page result is dropped.
-            if ((this.ud != null)) {
+            if ((this.getGroupsForPageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ud(this, new getGroupsForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupsForPageCompleted(this, new getGroupsForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,9 +362,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngetGroupsByClassificationOperationCompleted(object arg) {
             // Nothing is raised when ue is null, so the completion is discarded.
-            if ((this.ue != null)) {
+            if ((this.getGroupsByClassificationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ue(this, new getGroupsByClassificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupsByClassificationCompleted(this, new getGroupsByClassificationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -397,9 +397,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OnupdateUserOperationCompleted(object arg) {
             // Nothing is raised when uf is null, so the update result and any error are lost.
-            if ((this.uf != null)) {
+            if ((this.updateUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uf(this, new updateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateUserCompleted(this, new updateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +430,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OnupdateGroupOperationCompleted(object arg) {
             // Nothing is raised when ug is null, so the completion is dropped.
-            if ((this.ug != null)) {
+            if ((this.updateGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ug(this, new updateGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateGroupCompleted(this, new updateGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OnmodifyUserGroupRelOperationCompleted(object arg) {
             // Nothing is raised when uh is null, so the result is not delivered.
-            if ((this.uh != null)) {
+            if ((this.modifyUserGroupRelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uh(this, new modifyUserGroupRelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.modifyUserGroupRelCompleted(this, new modifyUserGroupRelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -500,9 +500,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngetUserNamesInSubjectOperationCompleted(object arg) {
             // Nothing is raised when ui is null, so the names are discarded.
-            if ((this.ui != null)) {
+            if ((this.getUserNamesInSubjectCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ui(this, new getUserNamesInSubjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserNamesInSubjectCompleted(this, new getUserNamesInSubjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngetResourceVersionIdOperationCompleted(object arg) {
             // Nothing is raised when uj is null, so the result is dropped.
-            if ((this.uj != null)) {
+            if ((this.getResourceVersionIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uj(this, new getResourceVersionIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResourceVersionIdCompleted(this, new getResourceVersionIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -567,9 +567,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OngetResourceVersionListOperationCompleted(object arg) {
             // Nothing is raised when uk is null, so the list is dropped.
-            if ((this.uk != null)) {
+            if ((this.getResourceVersionListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uk(this, new getResourceVersionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResourceVersionListCompleted(this, new getResourceVersionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -601,9 +601,9 @@ namespace DataCommunications.ServiceInterFace_SingleServSingleSys {
         
         private void OnupdateResourceVersionOperationCompleted(object arg) {
             // Nothing is raised when ul is null, so the update result and any error are lost.
-            if ((this.ul != null)) {
+            if ((this.updateResourceVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ul(this, new updateResourceVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateResourceVersionCompleted(this, new updateResourceVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

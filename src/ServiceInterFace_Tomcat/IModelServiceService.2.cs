@@ -7,10 +7,6 @@ namespace DataCommunications.ServiceInterFace_Tomcat {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="IModelServiceServiceSoapBinding", Namespace="http://webservice.ixdeno.com/")]
     public partial class IModelServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -266,5 +262,18 @@ namespace DataCommunications.ServiceInterFace_Tomcat {
         
         /// <remarks/>
         public event setDataObjectBigDataCompletedEventHandler setDataObjectBigDataCompleted;
+       
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }

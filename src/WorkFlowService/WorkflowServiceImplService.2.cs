@@ -6,10 +6,6 @@ using System.Xml.Serialization;
 
 namespace DataCommunications.WorkFlowService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="WorkflowServiceImplSoapBinding", Namespace="http://webservice.businessflow.ixdeno.com")]
     public partial class WorkflowServiceImplService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

@@ -15,13 +15,13 @@ namespace DataCommunications.WorkFlowService {
         /// is dropped, and nothing else is raised.
         /// </summary>
         private void OnqueryWorkitemByConditionOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.queryWorkitemByConditionCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
                 // holds for every call made through the method pair above it.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. The caller
                 // tells concurrent requests apart only by the userState it supplied.
-                this.ap(this, new queryWorkitemByConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryWorkitemByConditionCompleted(this, new queryWorkitemByConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -62,9 +62,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnqueryUserGroupWorkitemOperationCompleted(object arg) {
             // When this.aq is null, the completed result is discarded.
-            if ((this.aq != null)) {
+            if ((this.queryUserGroupWorkitemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new queryUserGroupWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryUserGroupWorkitemCompleted(this, new queryUserGroupWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -104,9 +104,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnstatisticProcessInsOperationCompleted(object arg) {
             // When this.ar is null, nothing is raised for a finished statisticProcessIns call.
-            if ((this.ar != null)) {
+            if ((this.statisticProcessInsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new statisticProcessInsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.statisticProcessInsCompleted(this, new statisticProcessInsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnmonitorWorkflowOperationCompleted(object arg) {
             // When this.at is null, the monitorWorkflow result is dropped.
-            if ((this.at != null)) {
+            if ((this.monitorWorkflowCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new monitorWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.monitorWorkflowCompleted(this, new monitorWorkflowCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,9 +160,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OngetUserProcessOperationCompleted(object arg) {
             // When this.au is null, the getUserProcess result is dropped.
-            if ((this.au != null)) {
+            if ((this.getUserProcessCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new getUserProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProcessCompleted(this, new getUserProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OngetAllWorkflowProcessOperationCompleted(object arg) {
             // When this.av is null, nothing is raised.
-            if ((this.av != null)) {
+            if ((this.getAllWorkflowProcessCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new getAllWorkflowProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAllWorkflowProcessCompleted(this, new getAllWorkflowProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnqueryUserProcessInsOperationCompleted(object arg) {
             // When this.aw is null, the queryUserProcessIns result is dropped.
-            if ((this.aw != null)) {
+            if ((this.queryUserProcessInsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new queryUserProcessInsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryUserProcessInsCompleted(this, new queryUserProcessInsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,9 +244,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnqueryAgentUserProcessInsOperationCompleted(object arg) {
             // When this.ax is null, the queryAgentUserProcessIns result is dropped.
-            if ((this.ax != null)) {
+            if ((this.queryAgentUserProcessInsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new queryAgentUserProcessInsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAgentUserProcessInsCompleted(this, new queryAgentUserProcessInsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnqueryUserWorkitemInSameGroupsOperationCompleted(object arg) {
             // When this.ay is null, the result is dropped.
-            if ((this.ay != null)) {
+            if ((this.queryUserWorkitemInSameGroupsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new queryUserWorkitemInSameGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryUserWorkitemInSameGroupsCompleted(this, new queryUserWorkitemInSameGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,9 +320,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnqueryUserWorkitemOperationCompleted(object arg) {
             // When this.az is null, the queryUserWorkitem result is dropped.
-            if ((this.az != null)) {
+            if ((this.queryUserWorkitemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new queryUserWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryUserWorkitemCompleted(this, new queryUserWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -361,9 +361,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnqueryUserWorkitemForPageOperationCompleted(object arg) {
             // When this.ba is null, the paged result is dropped.
-            if ((this.ba != null)) {
+            if ((this.queryUserWorkitemForPageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new queryUserWorkitemForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryUserWorkitemForPageCompleted(this, new queryUserWorkitemForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,9 +396,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnqueryGroupWorkitemOperationCompleted(object arg) {
             // When this.bb is null, the queryGroupWorkitem result is dropped.
-            if ((this.bb != null)) {
+            if ((this.queryGroupWorkitemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new queryGroupWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryGroupWorkitemCompleted(this, new queryGroupWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OnflushCacheOperationCompleted(object arg) {
             // When this.bc is null, the outcome of an async flushCache is not reported.
-            if ((this.bc != null)) {
+            if ((this.flushCacheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new flushCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.flushCacheCompleted(this, new flushCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace DataCommunications.WorkFlowService {
         
         private void OngetScriptOperationCompleted(object arg) {
             // When this.bd is null, the getScript result is dropped.
-            if ((this.bd != null)) {
+            if ((this.getScriptCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new getScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getScriptCompleted(this, new getScriptCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -53,11 +53,11 @@ namespace DataCommunications.WorkFlowService {
         private void OngetStartActivityOperationCompleted(object arg) {
             // When this.be is null, the completion is dropped, including any error it carries.
             // Nothing else keeps the result.
-            if ((this.be != null)) {
+            if ((this.getStartActivityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged, so a
                 // failed call reaches the handler rather than throwing here.
-                this.be(this, new getStartActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStartActivityCompleted(this, new getStartActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +102,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OnsaveUserAgentOperationCompleted(object arg) {
             // A null this.bf means the outcome, including any error, is discarded.
-            if ((this.bf != null)) {
+            if ((this.saveUserAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new saveUserAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.saveUserAgentCompleted(this, new saveUserAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +143,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OncancelUserAgentOperationCompleted(object arg) {
             // With this.bg null, the finished call's result and error are lost.
-            if ((this.bg != null)) {
+            if ((this.cancelUserAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new cancelUserAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelUserAgentCompleted(this, new cancelUserAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OngetUserProcessForAgentOperationCompleted(object arg) {
             // Without a handler in this.bh, the completion is dropped.
-            if ((this.bh != null)) {
+            if ((this.getUserProcessForAgentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new getUserProcessForAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProcessForAgentCompleted(this, new getUserProcessForAgentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -216,9 +216,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OngetAgentProcessOperationCompleted(object arg) {
             // A null this.bi means the result and any error are ignored.
-            if ((this.bi != null)) {
+            if ((this.getAgentProcessCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new getAgentProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAgentProcessCompleted(this, new getAgentProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -258,9 +258,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OnqueryUserAgentWorkitemOperationCompleted(object arg) {
             // Skips notification entirely when this.bj is null.
-            if ((this.bj != null)) {
+            if ((this.queryUserAgentWorkitemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new queryUserAgentWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryUserAgentWorkitemCompleted(this, new queryUserAgentWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -302,9 +302,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OnqueryAllUserAgentWorkitemForPageOperationCompleted(object arg) {
             // If this.bk is null, the page result is discarded.
-            if ((this.bk != null)) {
+            if ((this.queryAllUserAgentWorkitemForPageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new queryAllUserAgentWorkitemForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAllUserAgentWorkitemForPageCompleted(this, new queryAllUserAgentWorkitemForPageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -340,9 +340,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OnauthenticateOperationCompleted(object arg) {
             // A null this.bl means the sign-in result is never delivered.
-            if ((this.bl != null)) {
+            if ((this.authenticateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new authenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.authenticateCompleted(this, new authenticateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OngetSystemInfosOperationCompleted(object arg) {
             // Does nothing when this.bm is null.
-            if ((this.bm != null)) {
+            if ((this.getSystemInfosCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new getSystemInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSystemInfosCompleted(this, new getSystemInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -415,9 +415,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OnqueryAllAgentWorkItemForUserOperationCompleted(object arg) {
             // Result and error are dropped when this.bn is null.
-            if ((this.bn != null)) {
+            if ((this.queryAllAgentWorkItemForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new queryAllAgentWorkItemForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAllAgentWorkItemForUserCompleted(this, new queryAllAgentWorkItemForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OnqueryAgentWorkItemForUserOperationCompleted(object arg) {
             // Skipped entirely if this.bo is null.
-            if ((this.bo != null)) {
+            if ((this.queryAgentWorkItemForUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new queryAgentWorkItemForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAgentWorkItemForUserCompleted(this, new queryAgentWorkItemForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +494,9 @@ namespace DataCommunications.WorkFlowService {
         /// </summary>
         private void OnupdateProcessInsNameOperationCompleted(object arg) {
             // With this.bp null, the rename outcome and any error are not reported.
-            if ((this.bp != null)) {
+            if ((this.updateProcessInsNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new updateProcessInsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProcessInsNameCompleted(this, new updateProcessInsNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

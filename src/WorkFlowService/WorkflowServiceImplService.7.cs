@@ -61,9 +61,9 @@ namespace DataCommunications.WorkFlowService
         /// any error, the cancelled flag and the caller's userState unchanged.
         /// </summary>
         private void OnqueryAllUserAgentWorkitemOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.queryAllUserAgentWorkitemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new queryAllUserAgentWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryAllUserAgentWorkitemCompleted(this, new queryAllUserAgentWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -101,9 +101,9 @@ namespace DataCommunications.WorkFlowService
         /// userState.
         /// </summary>
         private void OnqueryUserAgentedWorkitemOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.queryUserAgentedWorkitemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new queryUserAgentedWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.queryUserAgentedWorkitemCompleted(this, new queryUserAgentedWorkitemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +136,9 @@ namespace DataCommunications.WorkFlowService
         /// The completion arguments are repackaged into the operation-specific event args.
         /// </summary>
         private void OnquerySubmitWorkItemOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.querySubmitWorkItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new querySubmitWorkItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.querySubmitWorkItemCompleted(this, new querySubmitWorkItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace DataCommunications.WorkFlowService
         /// The completion arguments are repackaged into the operation-specific event args.
         /// </summary>
         private void OncancelSubmitedWorkItemOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.cancelSubmitedWorkItemCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new cancelSubmitedWorkItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cancelSubmitedWorkItemCompleted(this, new cancelSubmitedWorkItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace DataCommunications.WorkFlowService
         /// The completion arguments are repackaged into the operation-specific event args.
         /// </summary>
         private void OngetTransitionConditionOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.getTransitionConditionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new getTransitionConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTransitionConditionCompleted(this, new getTransitionConditionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,9 +249,9 @@ namespace DataCommunications.WorkFlowService
         /// The completion arguments are repackaged into the operation-specific event args.
         /// </summary>
         private void OngetDataSourceFieldOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.getDataSourceFieldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new getDataSourceFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDataSourceFieldCompleted(this, new getDataSourceFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -283,9 +283,9 @@ namespace DataCommunications.WorkFlowService
         /// The completion arguments are repackaged into the operation-specific event args.
         /// </summary>
         private void OngetMaxRelationExpressionsOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.getMaxRelationExpressionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new getMaxRelationExpressionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getMaxRelationExpressionsCompleted(this, new getMaxRelationExpressionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -119,6 +119,8 @@ namespace DataCommunications
                 vUUAServiceURL = value;
                 if (vUUAServiceURL == null || vUUAServiceURL.Trim() == "")
                     vUUAServiceURL = "http://203.0.113.17:9080/UUAService/services/UUAServiceImpl";
+                vUUAServiceImplService = new DataCommunications.UUAServiceInterFace.UUAServiceImplService();
+                vUUAServiceImplService.Url = vUUAServiceURL;
             }
         }
         #endregion
@@ -152,7 +154,7 @@ namespace DataCommunications
             try
             {
                 System.Type Mytype = vDataCommunicationInstance.GetType();
-                System.Reflection.MethodInfo[] methodList = Mytype.GetMethods(BindingFlags.Public | BindingFlags.DeclaredOnly | BindingFlags.IgnoreCase);
+                System.Reflection.MethodInfo[] methodList = Mytype.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.IgnoreCase);
                 foreach (System.Reflection.MethodInfo vMethodInfo in methodList)
                 {
                     if (vMethodInfo.Name.ToUpper() == Methed.ToUpper())
@@ -584,7 +586,7 @@ namespace DataCommunications
                             if (aRow.Table.Columns[vFieldName] == null)
                             {
                                 vFieldName = vFieldName + "_CLOB";
-                                if (aRow.Table.Columns[vFieldName] == null) return;
+                                if (aRow.Table.Columns[vFieldName] == null) continue;
                             }
                             //修改for 209一致性接口，如果是blob类型字段，则用base64转换成字节数组
                             if (aRow.Table.Columns[vFieldName].DataType == typeof(byte[]) && !vValue.StartsWith("oracle.sql", StringComparison.OrdinalIgnoreCase))
@@ -952,7 +954,7 @@ namespace DataCommunications
                 }
                 else {
                     vReturn = ServiceReflection.CallServiceFun_Bool("updateLoginUserPermanence",
-                      new Object[] { vClientIP, vSessionID, vUserProcessFlag },
+                      new Object[] { vSessionID, vClientIP, vUserProcessFlag },
                       ModeServiceInterFacePool.GetInstance().GetIntegrationModelService(vIntegrationModelServerURL));
                 }
             }
@@ -1805,7 +1807,6 @@ namespace DataCommunications
                 String vGetDataStr = "";
                 if (this.Get_SysData(vServerIP, vPort, Apptitle, vSQLStr, ref vGetDataStr, ref ErrMsg))
                 {
-                    if (this.ReadDelphiDataSetToNetDataSet(ref vGetDataStr, "TreeData"))
                     {
                         if (vDataSet == null) vDataSet = new DataSet();
                         vDataSet.ReadXml(new StringReader(vGetDataStr), XmlReadMode.Auto);
@@ -1815,7 +1816,6 @@ namespace DataCommunications
                             vGetDataStr = "";
                             if (this.Get_SysData(vServerIP, vPort, Apptitle, vSQLStr, ref vGetDataStr, ref ErrMsg))
                             {
-                                if (this.ReadDelphiDataSetToNetDataSet(ref vGetDataStr, "TreeData"))
                                 {
                                     DataSet vTempDst = new DataSet();
                                     vTempDst.ReadXml(new StringReader(vGetDataStr), XmlReadMode.Auto);
@@ -1832,14 +1832,10 @@ namespace DataCommunications
                                         }
                                     }
                                 }
-                                else
-                                    ErrMsg = vGetDataStr;
                             }
                         }
                         vReturn = true;
                     }
-                    else
-                        ErrMsg = vGetDataStr;
                 }
             }
             catch (Exception ex)
@@ -1961,6 +1957,7 @@ namespace DataCommunications
             {
                 IPedisServerService vIPedisServerService = ModeServiceInterFacePool.GetInstance().GetDMPService(vServerIP, vPort);
                 int vResult = vIPedisServerService.Get_WebParamerStr(Apptitle, GN_ID, IN_ParamerStr, out OUT_ParamerStr, out ErrMsg);
+                vReturn = vResult == 0;
             }
             catch (Exception ex)
             {
@@ -2059,8 +2056,7 @@ namespace DataCommunications
             try
             {
                 RTXServiceInterFace.RTXserviceService vRTXserviceService = new RTXServiceInterFace.RTXserviceService();
-                vRTXserviceService.Url = "http://203.0.113.21:9080/RTXTestService/services/RTXservice";
-                vRTXserviceService.sendNotifyNoSave(yhm, xxbt, xxnr);
+                vReturn = vRTXserviceService.sendNotifyNoSave(yhm, xxbt, xxnr);
                 
             }
             catch (Exception ex)
@@ -4213,7 +4209,7 @@ namespace DataCommunications
                 catch { }
 
                 string vBcsm = "打开( " + vContainerTagValue.LogStr + " )时间共计: " + vContainerTagValue.OpenTimeSpan.TotalSeconds.ToString("F2") + " 秒";
-                WriteOperationLog(vServerIP, vServiceID, vPort, SystemConst.c_LocalMACAddress, SystemConst.c_HostName, SystemConst.c_LocalIP, vZYLX, "否", vBcsm, "", vUserName, "", "", "", vApp_code);
+                WriteOperationLog(vServerIP, vServiceID, vPort, SystemConst.c_LocalMACAddress, SystemConst.c_HostName, SystemConst.c_LocalIP, vZYLX, "否", vBcsm, "", vUserName, vZYID, "", "", vApp_code);
             }
             catch { }
         }

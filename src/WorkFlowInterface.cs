@@ -58,9 +58,9 @@ namespace DataCommunications
                 WorkflowServiceImplService WFService = ModeServiceInterFacePool.GetInstance().GetWorkFlowService(vSystemURL);
                 // The operation is named by a string and invoked through ServiceReflection, so the
                 // name must match the service method exactly. The array order must match the
-                // service's parameter order: template ID, parent instance ID, starter, instance
-                // name, input message.
-                strResult = ServiceReflection.CallServiceFun_String("startProcess", new Object[] { processId, parentProecssInsId, starter, processInsName, inputMessage }, WFService);
+                // service's parameter order: template ID, start activity ID (none here), parent
+                // instance ID, starter, instance name, input message.
+                strResult = ServiceReflection.CallServiceFun_String("startProcess", new Object[] { processId, null, parentProecssInsId, starter, processInsName, inputMessage }, WFService);
             }
             catch (System.Exception e)
             {
@@ -233,10 +233,10 @@ namespace DataCommunications
             try
             {
                 WorkflowServiceImplService WFService = ModeServiceInterFacePool.GetInstance().GetWorkFlowService(vSystemURL);
-                // The four values are passed positionally: work item ID, transition, target owner,
-                // then message. The transition stays a string here even though the documented
+                // The values are passed positionally: work item ID, transition, target owner,
+                // message, then the submitter (none here). The transition stays a string here even though the documented
                 // values are numeric codes such as 0 and -5.
-                strResult = ServiceReflection.CallServiceFun_String("completeWorkitem", new Object[] { workitem, transitions, targetOwner, message }, WFService);
+                strResult = ServiceReflection.CallServiceFun_String("completeWorkitem", new Object[] { workitem, transitions, targetOwner, message, null }, WFService);
             }
             catch (System.Exception e)
             {

@@ -543,6 +543,7 @@ namespace DataCommunications
                     else
                     {
                         //不需要创建列描述，清空已有表字段，以保证当前的数据集与目标数据集一致
+                        vTable.PrimaryKey = null;
                         vTable.Columns.Clear();
                         vTable.Clear();
                     }
@@ -557,6 +558,7 @@ namespace DataCommunications
                         createField(vTable, FReader, vPKList);
                     }
                 }
+                vTable.PrimaryKey = vPKList.ToArray();
             }
         }
 

@@ -19,6 +19,7 @@ namespace DataCommunications
         private static object CallServiceFun(string vOperation, object[] vArgs, object vService)
         {
             if (vService == null) throw new ArgumentNullException("vService");
+            if (vArgs == null) vArgs = new object[0];
             Type vType = RemotingServices.IsTransparentProxy(vService) ? typeof(ServiceInterFace_Hessian) : vService.GetType();
             MethodInfo vMethod = FindMethod(vType, vOperation, vArgs.Length, StringComparison.Ordinal)
                 ?? FindMethod(vType, vOperation, vArgs.Length, StringComparison.OrdinalIgnoreCase);

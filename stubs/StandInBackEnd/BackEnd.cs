@@ -129,7 +129,12 @@ namespace StandInBackEnd
                     string name = doc != null ? doc.RequestElementName : rpc.RequestElementName;
                     string ns = doc != null ? doc.RequestNamespace : rpc.RequestNamespace;
                     string key = (string.IsNullOrEmpty(ns) ? bindingNs : ns) + " " + (string.IsNullOrEmpty(name) ? method.Name : name);
-                    if (!found.ContainsKey(key)) found.Add(key, method);
+                    // Where proxies disagree (string or bool for the same element), the bool one wins: "true" reads as both.
+                    if (!found.ContainsKey(key) || method.ReturnType == typeof(bool)) found[key] = method;
+                    // Proxies that send one element with other parameters are told apart by the parameter names.
+                    List<string> names = new List<string>();
+                    foreach (ParameterInfo p in method.GetParameters()) if (!p.IsOut) names.Add(p.Name);
+                    found[key + " " + string.Join(",", names.ToArray())] = method;
                 }
             }
             return found;
@@ -145,7 +150,10 @@ namespace StandInBackEnd
             XmlElement header = Child(request.DocumentElement, "Header");
             XmlElement op = Child(Child(request.DocumentElement, "Body"), null);
             MethodInfo method = null;
-            bool known = op != null && operations.TryGetValue(op.NamespaceURI + " " + op.LocalName, out method);
+            List<string> sent = new List<string>();
+            if (op != null) foreach (XmlNode n in op.ChildNodes) if (n is XmlElement) sent.Add(n.LocalName);
+            bool known = op != null && (operations.TryGetValue(op.NamespaceURI + " " + op.LocalName + " " + string.Join(",", sent.ToArray()), out method)
+                || operations.TryGetValue(op.NamespaceURI + " " + op.LocalName, out method));
             using (XmlWriter w = XmlWriter.Create(answer, new XmlWriterSettings { Encoding = new UTF8Encoding(false) }))
             {
                 w.WriteStartElement("soap", "Envelope", SoapNs);
@@ -206,14 +214,17 @@ namespace StandInBackEnd
         }
 
         /// <summary>
-        /// Writes one answer element (nothing for void and for types without a computed value).
+        /// Writes one answer element (nothing for void; for types without a computed value, nothing or nil).
         /// </summary>
         private static void WriteValue(XmlWriter w, bool rpc, string name, string ns, Type type, List<KeyValuePair<string, string>> columns, bool delphi)
         {
             object value = Value(type, columns, delphi);
-            if (value == null) return;
+            // Mono reads rpc/encoded answers by position, so there an empty value is sent as nil rather than left out.
+            if (type == typeof(void) || (value == null && !rpc)) return;
             w.WriteStartElement(name, ns);
-            if (rpc)
+            if (value == null)
+                w.WriteAttributeString("xsi", "nil", XsiNs, "true");
+            else if (rpc)
                 w.WriteAttributeString("xsi", "type", XsiNs, "xsd:" + (type == typeof(string) ? "string" : type == typeof(bool) ? "boolean"
                     : type == typeof(double) ? "double" : type == typeof(long) ? "long" : type == typeof(byte[]) ? "base64Binary" : "int"));
             w.WriteString(value is byte[] ? Convert.ToBase64String((byte[])value) : Text(value));
@@ -338,7 +349,8 @@ namespace StandInBackEnd
 
         private static Type ElementType(Type type)
         {
-            return type.IsByRef ? type.GetElementType() : type;
+            if (type.IsByRef) type = type.GetElementType();
+            return Nullable.GetUnderlyingType(type) ?? type;
         }
 
         private static T Attr<T>(ICustomAttributeProvider member) where T : Attribute

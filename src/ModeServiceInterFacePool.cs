@@ -34,32 +34,22 @@ namespace DataCommunications
         {
             int vServiceType = PublicClass.PublicFunction.GetServiceType();
             if (DataCommunication.GetInstance().CostomServiceType == CostomServiceType.Hassion) vServiceType = 3;
-            lock (vServices)
+            return GetService(vServiceType + "|" + ip + "|" + serviceId + "|" + port + "|" + appCode, delegate
             {
-                string vKey = vServiceType + "|" + ip + "|" + serviceId + "|" + port + "|" + appCode;
-                object vService;
-                if (vServices.TryGetValue(vKey, out vService)) return vService;
                 if (vServiceType == 1)
                 {
                     ServiceInterFace_SingleSerMutiSys.IModelServiceService vMutiSys = new ServiceInterFace_SingleSerMutiSys.IModelServiceService();
                     vMutiSys.Url = ReplaceAddress(vMutiSys.Url, ip, serviceId, port);
                     vMutiSys.ModelHeader = new ServiceInterFace_SingleSerMutiSys.ModelServerSOAPHeader { AppCode = appCode };
-                    vService = vMutiSys;
+                    return vMutiSys;
                 }
-                else if (vServiceType == 3)
-                {
-                    vService = new HessianClient.HessianProxyFactory().Create(typeof(ServiceInterFace_Hessian),
+                if (vServiceType == 3)
+                    return new HessianClient.HessianProxyFactory().Create(typeof(ServiceInterFace_Hessian),
                         "http://" + ip + ":" + port + "/" + serviceId + "/hessian/ModelService");
-                }
-                else
-                {
-                    ServiceInterFace_SingleServSingleSys.ModelServiceImplService vSingleSys = new ServiceInterFace_SingleServSingleSys.ModelServiceImplService();
-                    vSingleSys.Url = ReplaceAddress(vSingleSys.Url, ip, serviceId, port);
-                    vService = vSingleSys;
-                }
-                vServices[vKey] = vService;
-                return vService;
-            }
+                ServiceInterFace_SingleServSingleSys.ModelServiceImplService vSingleSys = new ServiceInterFace_SingleServSingleSys.ModelServiceImplService();
+                vSingleSys.Url = ReplaceAddress(vSingleSys.Url, ip, serviceId, port);
+                return vSingleSys;
+            });
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
-using System.IO.Compression;
 using System.Net;
 using System.Reflection;
 using System.Text;
@@ -240,14 +239,7 @@ namespace StandInBackEnd
             if (type == typeof(string)) return delphi ? DelphiXml(columns) : DataSetXml(columns, true);
             if (type == typeof(bool)) return true;
             if (type.IsPrimitive || type == typeof(decimal)) return Convert.ChangeType(0, type);
-            if (type == typeof(byte[]))
-            {
-                MemoryStream zipped = new MemoryStream();
-                byte[] text = Encoding.UTF8.GetBytes(DataSetXml(columns, true));
-                using (GZipStream zip = new GZipStream(zipped, CompressionMode.Compress))
-                    zip.Write(text, 0, text.Length);
-                return zipped.ToArray();
-            }
+            if (type == typeof(byte[])) return DataCommunication.GetInstance().CompressString(DataSetXml(columns, true));
             return null;
         }
 

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using ClientDataBuffProcess;
 using ParamParse;
@@ -166,10 +165,7 @@ namespace DataCommunications.Tests
         [Fact]
         public void ServiceReflectionThrowsTheCauseAndKeepsItsMessage()
         {
-            TcpListener vProbe = new TcpListener(IPAddress.Loopback, 0);
-            vProbe.Start();
-            int vPort = ((IPEndPoint)vProbe.LocalEndpoint).Port;
-            vProbe.Stop();
+            string vPort = StandInFixture.FreePort();
             object vService = ModeServiceInterFacePool.GetInstance().GetIntegrationModelService("http://127.0.0.1:" + vPort + "/x");
             Assert.Throws<WebException>(() => ServiceReflection.CallServiceFun_String("logOffApp", new object[] { "s1" }, vService));
             string vMessage = "";

@@ -44,15 +44,6 @@ namespace DataCommunications.Tests
             return vText;
         }
 
-        private static string FreePort()
-        {
-            TcpListener vProbe = new TcpListener(IPAddress.Loopback, 0);
-            vProbe.Start();
-            string vPort = ((IPEndPoint)vProbe.LocalEndpoint).Port.ToString();
-            vProbe.Stop();
-            return vPort;
-        }
-
         [Fact]
         public void DataObjectModels()
         {
@@ -221,7 +212,7 @@ namespace DataCommunications.Tests
             string vModel = D.GetDataObjectModel(I, S, P, "xc", "sc1", "app");
             Assert.Equal(vModel, DataBuffProcess.GetInstance().DataObjectModelBuffer.GetDataObjectModel(I, S, P, "xc", "sc1"));
             // A kept model comes back without asking the server: nothing listens on that port.
-            string vDead = FreePort();
+            string vDead = StandInFixture.FreePort();
             DataBuffProcess.GetInstance().DataObjectModelBuffer.SetDataObjectModel(I, S, vDead, "xc", "sc2", "<model/>");
             Assert.Equal("<model/>", D.GetDataObjectModel(I, S, vDead, "xc", "sc2", "app"));
             Assert.Equal("<model/>", D.GetDataObjectModel(I, S, vDead, "xc", "sc2", "al", "app"));
@@ -264,7 +255,7 @@ namespace DataCommunications.Tests
         {
             DataCommunication D = DataCommunication.GetInstance();
             bool vOld = DataCommunication.IsWriteErrLog;
-            string vDead = FreePort();
+            string vDead = StandInFixture.FreePort();
             string vNotes = "\r\n " + R("OtherMessageString", "DataSourceID") + "s16\r\n " + R("OtherMessageString", "ServiceConfInf") + I + "," + S + "," + vDead
                 + "\r\n " + R("OtherMessageString", "Parameters") + A1;
             try

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Xml;
 using ClassDefine;
@@ -25,10 +24,7 @@ namespace DataCommunications.Tests
         /// </summary>
         private static string Relayed(Action vCall)
         {
-            TcpListener vProbe = new TcpListener(IPAddress.Loopback, 0);
-            vProbe.Start();
-            string vRelay = "http://127.0.0.1:" + ((IPEndPoint)vProbe.LocalEndpoint).Port + "/";
-            vProbe.Stop();
+            string vRelay = "http://127.0.0.1:" + StandInFixture.FreePort() + "/";
             HttpListener vListener = new HttpListener();
             vListener.Prefixes.Add(vRelay);
             vListener.Start();

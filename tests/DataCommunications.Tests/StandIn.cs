@@ -25,15 +25,24 @@ namespace DataCommunications.Tests
 
         static StandInFixture()
         {
-            TcpListener vProbe = new TcpListener(IPAddress.Loopback, 0);
-            vProbe.Start();
-            Port = ((IPEndPoint)vProbe.LocalEndpoint).Port.ToString();
-            vProbe.Stop();
+            Port = FreePort();
             Server = "http://" + IP + ":" + Port;
             vBackEnd = BackEnd.Start(Int32.Parse(Port));
             DataCommunication.IntegrationModelServerURL = Server + "/IntegrationKMService/services/IntegrationModelServiceImpl";
             DataCommunication.UUAServiceURL = Server + "/UUAService/services/UUAServiceImpl";
             Properties.Settings.Default["DataCommunications_RTXServiceInterFace_RTXserviceService"] = Server + "/RTXService/services/RTXservice";
+        }
+
+        /// <summary>
+        /// A loopback port where nothing listens now.
+        /// </summary>
+        public static string FreePort()
+        {
+            TcpListener vProbe = new TcpListener(IPAddress.Loopback, 0);
+            vProbe.Start();
+            string vPort = ((IPEndPoint)vProbe.LocalEndpoint).Port.ToString();
+            vProbe.Stop();
+            return vPort;
         }
 
         public static string WorkflowURL

@@ -172,7 +172,7 @@ namespace DataCommunications
                             }
                             Parameter[i] = vValue;
                         }
-                        returnStr = Mytype.InvokeMember(Methed, System.Reflection.BindingFlags.InvokeMethod, null, vDataCommunicationInstance, Parameter);
+                        returnStr = Mytype.InvokeMember(vMethodInfo.Name, System.Reflection.BindingFlags.InvokeMethod, null, vDataCommunicationInstance, Parameter);
                         break;
                     }
                 }

@@ -70,6 +70,7 @@ namespace DataCommunications.Tests
             ParamAnalytic vParams = new ParamAnalytic();
             vParams.WriteParamText("vClientSessionID", "s2");
             Echo.Is((string)DC.InvokeMethed("LogOffApp", vParams), "logOffApp", "s2");
+            Echo.Is((string)DC.InvokeMethed("logoffapp", vParams), "logOffApp", "s2");
         }
 
         [Fact]

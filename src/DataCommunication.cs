@@ -384,7 +384,7 @@ namespace DataCommunications
                     }
                 }
                 //添加新记录，增加到list中
-                if (arrayList.Count > 3)
+                if (arrayList.Count >= 3)
                 {
                     if (arrayList[2] != null)
                         IsMore = arrayList[2].ToString();
@@ -634,7 +634,7 @@ namespace DataCommunications
             }
             catch (Exception)
             {
-               
+                throw;
             }
         }
         private void fillData(DataSet FDataset, XmlReader FReader, string FTableName)
@@ -753,7 +753,7 @@ namespace DataCommunications
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 

@@ -115,6 +115,29 @@ namespace DataCommunications.Tests
         }
 
         [Fact]
+        public void PagedHessianListWithoutRowsStillSetsPageCounters()
+        {
+            DataSet vDataSet = new DataSet();
+            int vPages = 9, vRows = 9;
+            ArrayList vList = HessianList();
+            vList.RemoveAt(3);
+            Assert.True(DC.createTable(vDataSet, "E", vList, false, ref vPages, ref vRows));
+            Assert.Equal(new[] { 2, 7 }, new[] { vPages, vRows });
+            Assert.NotNull(vDataSet.Tables["E"].Columns["MEMO"]);
+        }
+
+        [Fact]
+        public void ValueThatDoesNotFitItsColumnFailsTheTable()
+        {
+            Hashtable vRow = Row();
+            vRow["CNT"] = "x";
+            Assert.False(DC.createTable(new DataSet(), "B", DataSetXml(RowXml(vRow)), false));
+            ArrayList vList = HessianList();
+            vList[3] = vRow;
+            Assert.False(DC.createTable(new DataSet(), "BH", vList, false));
+        }
+
+        [Fact]
         public void SemicolonPairsBecomeParameterXml()
         {
             List<SKeyValuePair> vList = PublicFunction.SplitSemicolonStr("a=1;b=2");

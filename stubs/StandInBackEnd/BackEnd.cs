@@ -1,5 +1,5 @@
 // Stand-in: no back-end server can be had here; this program answers the library's calls in its place.
-// Every answer is computed from the request (design.md, "Stand-in back end"); nothing is stored.
+// Every answer is computed from the request; nothing is stored.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -12,7 +12,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Job 1 (data sets without a server) and the rules of the helpers the jobs rest on.
+    /// Data sets without a server, and the rules of the helpers the jobs rest on.
     /// </summary>
     [Collection("StandIn")]
     public class ConversionTests
@@ -71,7 +71,7 @@ namespace DataCommunications.Tests
         }
 
         [Fact]
-        public void Job1_ConvertsDataSetXmlHessianListsAndDelphiPackets()
+        public void ConvertsDataSetXmlHessianListsAndDelphiPackets()
         {
             DataSet vDataSet = new DataSet();
             int vPages = 0, vRows = 0;

@@ -17,7 +17,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Jobs 10 to 14 (data-object models, data, ArrayList data, paged data, big data) and the rules they rest on:
+    /// Data-object models, data, ArrayList data, paged data and big data, and the rules they rest on:
     /// the pool's choice of proxy, the model cache, the 3-try loop and the error-log annotations.
     /// </summary>
     [Collection("StandIn")]

@@ -3,7 +3,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Jobs 7 and 8: permissions, and the integration service's resources, templates and enterprise systems.
+    /// Permissions, and the integration service's resources, templates and enterprise systems.
     /// </summary>
     [Collection("StandIn")]
     public class IntegrationJobTests
@@ -12,7 +12,7 @@ namespace DataCommunications.Tests
         private static readonly string IP = StandInFixture.IP, SID = StandInFixture.ServiceID, Port = StandInFixture.Port;
 
         [Fact]
-        public void Job7_Permissions()
+        public void Permissions()
         {
             Echo.Is(DC.GetPermissionList(IP, SID, Port, "n", "z", 1, "t", "APP"), "getPermissionList", "n", "z", 1, "t");
             Echo.Is(DC.GetPermissionListByUserNameAndResourceIds(IP, SID, Port, "x", "APP"), "getPermissionListByUserNameAndResourceIds", "x");
@@ -31,7 +31,7 @@ namespace DataCommunications.Tests
         }
 
         [Fact]
-        public void Job8_IntegrationResourcesTemplatesAndEnterpriseSystems()
+        public void IntegrationResourcesTemplatesAndEnterpriseSystems()
         {
             Echo.Is(DC.GetUserTemplateTreeInfo("u"), "getUserTemplateTreeInfo", "u");
             Echo.Is(DC.UpdateUserTemplateTreeInfo("u", "d"), "updateUserTemplateTreeInfo", "u", "d");

@@ -12,7 +12,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Jobs 18 to 20: the operation log, the DMP server and the RTX notification.
+    /// The operation log, the DMP server and the RTX notification.
     /// </summary>
     [Collection("StandIn")]
     public class RemoteServerJobTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Jobs 2 to 5: a facade method called by name, and signing in through the integration, model and UUA services.
+    /// A facade method called by name, and signing in through the integration, model and UUA services.
     /// </summary>
     [Collection("StandIn")]
     public class SessionJobTests
@@ -65,7 +65,7 @@ namespace DataCommunications.Tests
         }
 
         [Fact]
-        public void Job2_InvokeMethedCallsAFacadeMethodByName()
+        public void InvokeMethedCallsAFacadeMethodByName()
         {
             ParamAnalytic vParams = new ParamAnalytic();
             vParams.WriteParamText("vClientSessionID", "s2");
@@ -74,7 +74,7 @@ namespace DataCommunications.Tests
         }
 
         [Fact]
-        public void Job3_SignInKeepSessionAndSignOutThroughTheIntegrationService()
+        public void SignInKeepSessionAndSignOutThroughTheIntegrationService()
         {
             bool vOld = DataCommunication.UseNewClientSessionAurth;
             try
@@ -103,7 +103,7 @@ namespace DataCommunications.Tests
         }
 
         [Fact]
-        public void Job4_SignInThroughTheModelService()
+        public void SignInThroughTheModelService()
         {
             Echo.Is(DC.ClientAppLogin(IP, SID, Port, "u", "p", "10.0.0.1", "f", "APP"), "clientAppLogin", "u", "p", "10.0.0.1", SystemConst.c_LocalMACAddress, "f");
             Echo.Is(DC.LogOffAll(IP, SID, Port, "s", "APP"), "logOffAll", "s");
@@ -115,7 +115,7 @@ namespace DataCommunications.Tests
         }
 
         [Fact]
-        public void Job5_SignInAndLogThroughTheUUAService()
+        public void SignInAndLogThroughTheUUAService()
         {
             Echo.Is(DC.ClientAppLogin("u", "p", "APP", "10.0.0.1", "f"), "clientAppLogin", "u", "p", "APP", "10.0.0.1", "f");
             Echo.Is(DC.GetOnlineUser("s", "10.0.0.1"), "getOnlineUser", "s", "10.0.0.1");

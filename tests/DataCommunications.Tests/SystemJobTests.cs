@@ -6,7 +6,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Jobs 15 to 17: system model, resource trees and resources; files; reports, charts and topology.
+    /// System model, resource trees and resources; files; reports, charts and topology.
     /// </summary>
     [Collection("StandIn")]
     public class SystemJobTests

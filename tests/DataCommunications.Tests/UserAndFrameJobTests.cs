@@ -4,7 +4,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Jobs 6 (users and groups) and 9 (component frames, templates and app functions) against the stand-in.
+    /// Users and groups, and component frames, templates and app functions, against the stand-in.
     /// </summary>
     [Collection("StandIn")]
     public class UserAndFrameJobTests

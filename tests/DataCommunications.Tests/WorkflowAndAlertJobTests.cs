@@ -6,7 +6,7 @@ using Xunit;
 namespace DataCommunications.Tests
 {
     /// <summary>
-    /// Jobs 21 and 22: the workflow service, and the alert tasks and rules.
+    /// The workflow service, and the alert tasks and rules.
     /// </summary>
     [Collection("StandIn")]
     public class WorkflowAndAlertJobTests

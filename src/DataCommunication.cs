@@ -1809,35 +1809,31 @@ namespace DataCommunications
                 String vGetDataStr = "";
                 if (this.Get_SysData(vServerIP, vPort, Apptitle, vSQLStr, ref vGetDataStr, ref ErrMsg))
                 {
+                    if (vDataSet == null) vDataSet = new DataSet();
+                    vDataSet.ReadXml(new StringReader(vGetDataStr), XmlReadMode.Auto);
+                    if (vDataSet.Tables[0].Rows.Count > 0)
                     {
-                        if (vDataSet == null) vDataSet = new DataSet();
-                        vDataSet.ReadXml(new StringReader(vGetDataStr), XmlReadMode.Auto);
-                        if (vDataSet.Tables[0].Rows.Count > 0)
+                        vSQLStr = "select ym_id,ymbt from sys_dmp04 where gn_id=" + FunctionID.ToString();
+                        vGetDataStr = "";
+                        if (this.Get_SysData(vServerIP, vPort, Apptitle, vSQLStr, ref vGetDataStr, ref ErrMsg))
                         {
-                            vSQLStr = "select ym_id,ymbt from sys_dmp04 where gn_id=" + FunctionID.ToString();
-                            vGetDataStr = "";
-                            if (this.Get_SysData(vServerIP, vPort, Apptitle, vSQLStr, ref vGetDataStr, ref ErrMsg))
+                            DataSet vTempDst = new DataSet();
+                            vTempDst.ReadXml(new StringReader(vGetDataStr), XmlReadMode.Auto);
+                            if (vTempDst.Tables[0].Rows.Count > 0)
                             {
+                                vDataSet.Tables[0].Columns.Add("ymbt");
+                                for (int j = 0; j < vTempDst.Tables[0].Rows.Count; j++)
                                 {
-                                    DataSet vTempDst = new DataSet();
-                                    vTempDst.ReadXml(new StringReader(vGetDataStr), XmlReadMode.Auto);
-                                    if (vTempDst.Tables[0].Rows.Count > 0)
+                                    DataRow[] vDataRows = vDataSet.Tables[0].Select("ym_id='" + vTempDst.Tables[0].Rows[j]["ym_id"].ToString().Replace("'", "''") + "'");
+                                    for (int i = 0; i < vDataRows.Length; i++)
                                     {
-                                        vDataSet.Tables[0].Columns.Add("ymbt");
-                                        for (int j = 0; j < vTempDst.Tables[0].Rows.Count; j++)
-                                        {
-                                            DataRow[] vDataRows = vDataSet.Tables[0].Select("ym_id='" + vTempDst.Tables[0].Rows[j]["ym_id"].ToString().Replace("'", "''") + "'");
-                                            for (int i = 0; i < vDataRows.Length; i++)
-                                            {
-                                                vDataRows[i]["ymbt"] = vTempDst.Tables[0].Rows[j]["ymbt"];
-                                            }
-                                        }
+                                        vDataRows[i]["ymbt"] = vTempDst.Tables[0].Rows[j]["ymbt"];
                                     }
                                 }
                             }
                         }
-                        vReturn = true;
                     }
+                    vReturn = true;
                 }
             }
             catch (Exception ex)
